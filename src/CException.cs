@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+using Microsoft.VisualC;
+using System.Runtime.CompilerServices;
+
+/// <summary>
+/// Opaque 16-byte native layout; the size must match the native definition.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+[Microsoft.VisualC.MiscellaneousBits(64)]
+[DebugInfoInPDB]
+[NativeCppClass]
+internal struct CException
+{
+	private long _data;
+}

@@ -1,0 +1,16 @@
+using System.Runtime.InteropServices;
+using Microsoft.VisualC;
+using System.Runtime.CompilerServices;
+
+/// <summary>
+/// Opaque native block of 30 bytes; the size must match the native definition.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 30)]
+[NativeCppClass]
+[Microsoft.VisualC.MiscellaneousBits(65)]
+[UnsafeValueType]
+[DebugInfoInPDB]
+internal struct OpaqueBlock30
+{
+	private long _data;
+}
