@@ -111,9 +111,9 @@ internal class CCommonAsposeManager
 	/// handle is consumed.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe bool _IsItemDuplicate(ComHandle* strInernteCPID)
+	public unsafe bool _IsItemDuplicate(ComHandle* strInternetCPID)
 	{
-		Module1.my(strInernteCPID);
+		Module1.my(strInternetCPID);
 		return false;
 	}
 
