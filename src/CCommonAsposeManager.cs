@@ -42,9 +42,8 @@ internal class CCommonAsposeManager
 	/// </summary>
 	public int _GetRootFolder()
 	{
-		int result;
 		if (m_personalStorage == null) {
-			result = 0;
+			return 0;
 		} else {
 			try
 			{
@@ -65,9 +64,8 @@ internal class CCommonAsposeManager
 			catch (Exception)
 			{
 			}
-			result = 0;
+			return 0;
 		}
-		return result;
 	}
 
 	/// <summary>
@@ -79,29 +77,23 @@ internal class CCommonAsposeManager
 		if (m_mailMsg != null) {
 			return m_mailMsg;
 		}
-		MapiCalendar pAppointment = m_pAppointment;
-		if (pAppointment != null) {
-			return pAppointment;
+		if (m_pAppointment != null) {
+			return m_pAppointment;
 		}
-		MapiTask pTask = m_pTask;
-		if (pTask != null) {
-			return pTask;
+		if (m_pTask != null) {
+			return m_pTask;
 		}
-		MapiJournal pMapiJournal = m_pMapiJournal;
-		if (pMapiJournal != null) {
-			return pMapiJournal;
+		if (m_pMapiJournal != null) {
+			return m_pMapiJournal;
 		}
-		MapiDistributionList pMapiDistributionList = m_pMapiDistributionList;
-		if (pMapiDistributionList != null) {
-			return pMapiDistributionList;
+		if (m_pMapiDistributionList != null) {
+			return m_pMapiDistributionList;
 		}
-		MapiNote pMapiNote = m_pMapiNote;
-		if (pMapiNote != null) {
-			return pMapiNote;
+		if (m_pMapiNote != null) {
+			return m_pMapiNote;
 		}
-		MapiContact pMapiContact = m_pMapiContact;
-		if (pMapiContact != null) {
-			return pMapiContact;
+		if (m_pMapiContact != null) {
+			return m_pMapiContact;
 		}
 		return null;
 	}
