@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 [NativeCppClass]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(65)]
+[MiscellaneousBits(65)]
 internal struct AFX_CONNECTIONMAP
 {
 	private long _data;

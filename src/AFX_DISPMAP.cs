@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 32)]
 [NativeCppClass]
-[Microsoft.VisualC.MiscellaneousBits(65)]
+[MiscellaneousBits(65)]
 [DebugInfoInPDB]
 internal struct AFX_DISPMAP
 {

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 [StructLayout(LayoutKind.Sequential, Size = 24)]
 [NativeCppClass]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(65)]
+[MiscellaneousBits(65)]
 internal struct AFX_EVENTSINKMAP
 {
 	private long _data;

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 /// Opaque 320-byte native layout, the same size as CWinApp; it must match native code.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 320)]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 [NativeCppClass]
 [DebugInfoInPDB]
 internal struct CCalviVioApp

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 /// Opaque 16-byte native layout; the size must match the native definition.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 16)]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 [DebugInfoInPDB]
 [NativeCppClass]
 internal struct CException

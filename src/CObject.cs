@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 [DebugInfoInPDB]
 internal struct CObject
 {

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 [StructLayout(LayoutKind.Sequential, Size = 40)]
 [NativeCppClass]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 internal struct CStdioFile
 {
 	private long _data;

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 [NativeCppClass]
 [UnsafeValueType]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 internal struct CTypeLibCache
 {
 	private long _data;

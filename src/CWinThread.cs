@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 /// Opaque 136-byte native layout; the size must match the native definition.
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 136)]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 [DebugInfoInPDB]
 [NativeCppClass]
 internal struct CWinThread

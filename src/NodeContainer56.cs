@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 [StructLayout(LayoutKind.Sequential, Size = 56)]
 [NativeCppClass]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 internal struct NodeContainer56
 {
 	private long _data;
@@ -17,7 +17,7 @@ internal struct NodeContainer56
 	/// Nested 24-byte node; its size must match the native node layout.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 24)]
-	[Microsoft.VisualC.MiscellaneousBits(65)]
+	[MiscellaneousBits(65)]
 	[DebugInfoInPDB]
 	[NativeCppClass]
 	internal struct CNode

@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 [StructLayout(LayoutKind.Sequential, Size = 28)]
 [NativeCppClass]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(65)]
+[MiscellaneousBits(65)]
 internal struct OpaqueBlock28
 {
 	private int _data;

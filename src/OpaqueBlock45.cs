@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 45)]
 [NativeCppClass]
-[Microsoft.VisualC.MiscellaneousBits(65)]
+[MiscellaneousBits(65)]
 [UnsafeValueType]
 [DebugInfoInPDB]
 internal struct OpaqueBlock45

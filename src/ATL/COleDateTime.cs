@@ -10,7 +10,7 @@ namespace ATL;
 [StructLayout(LayoutKind.Sequential, Size = 16)]
 [NativeCppClass]
 [DebugInfoInPDB]
-[Microsoft.VisualC.MiscellaneousBits(64)]
+[MiscellaneousBits(64)]
 internal struct COleDateTime
 {
 	private long _data;
